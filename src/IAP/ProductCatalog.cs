@@ -6,4 +6,7 @@ namespace OBTAVEL.IAP
 	/// Invoked after a purchase with that product's ProductProperties.
 	/// </summary>
 	public delegate void PurchaseCallback (ProductProperties prop);
+
+	[System.Serializable]
+	public class ProductProperties { }
 }
