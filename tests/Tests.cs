@@ -26,9 +26,9 @@ public class Tests
 	[Fact]
 	public void PurchaseCallbackGetsTheBoughtProduct ()
 	{
-		ProductProperties first = new ProductProperties (), second = new ProductProperties (), got = null;
+		ProductProperties bought = new ProductProperties (), got = null;
 		PurchaseCallback callback = prop => got = prop;
-		callback (second);
-		Assert.Same (second, got);
+		callback (bought);
+		Assert.Same (bought, got);
 	}
 }
